@@ -1,8 +1,7 @@
 using UnityEngine;
 
 public partial class rotate_around : MonoBehaviour {
-	
-
+	public Transform sphereObject;
 
 	public void FixedUpdate () {
 		// Inside FixedUpdate, Time.deltaTime gives the fixed step, so this orbits 20 degrees per
